@@ -1,0 +1,15 @@
+using System;
+using TDM.Mapping.Tool.DataContracts.Models;
+
+namespace TDM.Cam.GenericCamUI.Extensions
+{
+    public static class ToolTypeExtension
+    {
+        public static string ToColumnCaption(this ToolType toolType)
+        {
+			// Caption is the enum member name, or the number for an undefined value.
+			var columnCaption = Convert.ToString(toolType);
+            return columnCaption;
+        }
+    }
+}
