@@ -34,9 +34,9 @@ namespace TDM.Cam.GenericCamUI.Extensions
             var parameterValue = parameter.Values.FirstOrDefault();
             // The stored text "-2147483648" (Int32.MinValue) is the missing-number marker and is
             // treated like no value, so the method returns false.
-            if(parameterValue != null && parameterValue.Value != null && !parameterValue.Value.ToString().Equals("-2147483648"))
+            if(parameterValue != null && !parameterValue.ToString().Equals("-2147483648"))
             {
-                value = parameterValue.Value;
+                value = parameterValue;
             }
             else
             {
