@@ -8,8 +8,7 @@ namespace TDM.Cam.GenericCamUI.Extensions
         public static string ToColumnCaption(this ToolType toolType)
         {
 			// Caption is the enum member name, or the number for an undefined value.
-			var columnCaption = Convert.ToString(toolType);
-            return columnCaption;
+			return Convert.ToString(toolType);
         }
     }
 }

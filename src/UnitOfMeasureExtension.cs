@@ -8,9 +8,7 @@ namespace TDM.Cam.GenericCamUI.Extensions
         public static string ToColumnCaption(this UnitOfMeasure unitOfMeasure)
         {
             // Caption is the enum member name, or the number for an undefined value.
-            var columnCaption = Convert.ToString(unitOfMeasure);
-
-            return columnCaption;
+            return Convert.ToString(unitOfMeasure);
         }
     }
 }
